@@ -1,0 +1,9 @@
+namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates;
+
+public partial class ListViewGroupHeaderTemplates : ResourceDictionary
+{
+	public ListViewGroupHeaderTemplates()
+	{
+		InitializeComponent();
+	}
+}

@@ -1,0 +1,10 @@
+namespace TelmeNia.Shared.Syncfusion
+{
+	public partial class MinimalisticTheme : global::Microsoft.Maui.Controls.ResourceDictionary
+	{
+		public MinimalisticTheme()
+		{
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace SharedMauiXamlStylesLibrary
+{
+    public class PlatformClass1
+    {
+        public PlatformClass1() { }
+    }
+}
