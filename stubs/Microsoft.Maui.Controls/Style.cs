@@ -62,12 +62,16 @@ namespace Microsoft.Maui.Controls
 		public object Value { get; set; }
 		public IList<Setter> Setters { get; } = new List<Setter>();
 
-		internal void Attach(BindableObject target) => _detach[target] = Watch(target, current => Update(target, current));
+		internal void Attach(BindableObject target)
+		{
+			_detach[target] = null;
+			_detach[target] = Watch(target, current => Update(target, current));
+		}
 
 		internal void Detach(BindableObject target)
 		{
 			if (_detach.Remove(target, out Action detach))
-				detach();
+				detach?.Invoke();
 			Update(target, null);
 		}
 

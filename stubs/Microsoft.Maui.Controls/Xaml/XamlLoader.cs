@@ -45,7 +45,12 @@ namespace Microsoft.Maui.Controls.Xaml
 
 		/// <summary>Finds a type for an xmlns and a name: XmlnsDefinition URIs, or clr-namespace:NS[;assembly=A]
 		/// (in A when it loads, else in any loaded assembly: the stand-ins join several real assemblies).</summary>
-		internal static Type ResolveType(string xmlns, string name, Assembly current)
+		static readonly System.Collections.Concurrent.ConcurrentDictionary<(string, string, Assembly), Type> Types = new();
+
+		internal static Type ResolveType(string xmlns, string name, Assembly current) =>
+			Types.GetOrAdd((xmlns, name, current), key => FindType(key.Item1, key.Item2, key.Item3));
+
+		static Type FindType(string xmlns, string name, Assembly current)
 		{
 			LoadReferences(current);
 			IEnumerable<Assembly> all = AppDomain.CurrentDomain.GetAssemblies();
@@ -309,13 +314,14 @@ namespace Microsoft.Maui.Controls.Xaml
 			{
 				int equals = IndexOfTopLevel(argument, '=');
 				if (equals < 0)
-					positional.Add(Unquote(argument));
+					positional.Add(argument.Trim());
 				else
-					named[argument[..equals].Trim()] = Unquote(argument[(equals + 1)..]);
+					named[argument[..equals].Trim()] = argument[(equals + 1)..].Trim();
 			}
+			object Value(string raw) =>
+				raw.Length >= 2 && raw[0] == '\'' && raw[^1] == '\'' ? raw[1..^1] : Evaluate(raw, target, member, parents, scope);
 			object Arg(string key, int index = -1) =>
-				named.TryGetValue(key, out string v) ? Evaluate(v, target, member, parents, scope)
-				: index >= 0 && index < positional.Count ? Evaluate(positional[index], target, member, parents, scope) : null;
+				named.TryGetValue(key, out string v) ? Value(v) : index >= 0 && index < positional.Count ? Value(positional[index]) : null;
 
 			switch (name)
 			{
@@ -399,12 +405,6 @@ namespace Microsoft.Maui.Controls.Xaml
 					return i;
 			}
 			return -1;
-		}
-
-		static string Unquote(string text)
-		{
-			text = text.Trim();
-			return text.Length >= 2 && text[0] == '\'' && text[^1] == '\'' ? text[1..^1] : text;
 		}
 
 		// ---- Source ----
