@@ -82,6 +82,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
 
 		private sealed partial class bl
 		{
+			internal object LoadDataTemplate() => root.LoadPrintItemSwipeTemplate();
 			internal object[] parentValues;
 			internal ListViewSwipeTemplates root;
 			internal NameScope _scope0;

@@ -47,8 +47,12 @@ namespace Microsoft.Maui.Controls.Xaml
 		/// (in A when it loads, else in any loaded assembly: the stand-ins join several real assemblies).</summary>
 		static readonly System.Collections.Concurrent.ConcurrentDictionary<(string, string, Assembly), Type> Types = new();
 
-		internal static Type ResolveType(string xmlns, string name, Assembly current) =>
-			Types.GetOrAdd((xmlns, name, current), key => FindType(key.Item1, key.Item2, key.Item3));
+		internal static Type ResolveType(string xmlns, string name, Assembly current)
+		{
+			if (!Types.TryGetValue((xmlns, name, current), out Type type) && (type = FindType(xmlns, name, current)) != null)
+				Types[(xmlns, name, current)] = type;
+			return type;
+		}
 
 		static Type FindType(string xmlns, string name, Assembly current)
 		{
@@ -59,13 +63,27 @@ namespace Microsoft.Maui.Controls.Xaml
 				string[] parts = xmlns["clr-namespace:".Length..].Split(';');
 				string ns = parts[0].Trim();
 				string assemblyName = parts.Skip(1).Select(p => p.Trim()).FirstOrDefault(p => p.StartsWith("assembly="))?["assembly=".Length..];
-				Assembly preferred = assemblyName == null ? current : all.FirstOrDefault(a => a.GetName().Name == assemblyName);
+				Assembly preferred = assemblyName == null ? current : all.FirstOrDefault(a => a.GetName().Name == assemblyName) ?? TryLoad(assemblyName);
 				return new[] { preferred }.Concat(all).Where(a => a != null)
 					.Select(a => a.GetType(ns + "." + name)).FirstOrDefault(t => t != null);
 			}
 			return all.SelectMany(a => a.GetCustomAttributes<XmlnsDefinitionAttribute>().Where(d => d.XmlNamespace == xmlns)
 					.Select(d => a.GetType(d.ClrNamespace + "." + name)))
 				.FirstOrDefault(t => t != null);
+		}
+
+		static Assembly TryLoad(string name)
+		{
+			try
+			{
+				Assembly assembly = Assembly.Load(name);
+				LoadReferences(assembly);
+				return assembly;
+			}
+			catch (IOException)
+			{
+				return null;
+			}
 		}
 
 		static void LoadReferences(Assembly assembly)
@@ -76,15 +94,7 @@ namespace Microsoft.Maui.Controls.Xaml
 					return;
 			}
 			foreach (AssemblyName reference in assembly.GetReferencedAssemblies())
-			{
-				try
-				{
-					LoadReferences(Assembly.Load(reference));
-				}
-				catch (IOException)
-				{
-				}
-			}
+				TryLoad(reference.FullName);
 		}
 
 		Type ResolveType(XNamespace ns, string name, IXmlLineInfo line) =>

@@ -146,6 +146,7 @@ public partial class ListViewSwipeTemplates : ResourceDictionary
     }
     private sealed partial class bo
     {
+        internal object LoadDataTemplate() => root.LoadDeleteEditSwipeTemplate();
         internal object[] parentValues;
         internal ListViewSwipeTemplates root;
         internal Microsoft.Maui.Controls.Internals.NameScope _scope0;

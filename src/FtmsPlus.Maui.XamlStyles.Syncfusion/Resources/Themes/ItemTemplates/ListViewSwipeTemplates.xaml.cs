@@ -3,10 +3,8 @@ using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Internals;
 using Microsoft.Maui.Controls.Xaml;
-using Microsoft.Maui.Converters;
-using Microsoft.Maui.Dispatching;
 using Microsoft.Maui.Graphics;
-using Microsoft.Maui.Animations;
+[assembly: XamlResourceId("Resources/Themes/ItemTemplates/ListViewSwipeTemplates.xaml", "Resources/Themes/ItemTemplates/ListViewSwipeTemplates.xaml", typeof(TelmeNia.Shared.Syncfusion.Themes.ItemTemplates.ListViewSwipeTemplates))]
 namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
 {
     public partial class ListViewSwipeTemplates : global::Microsoft.Maui.Controls.ResourceDictionary

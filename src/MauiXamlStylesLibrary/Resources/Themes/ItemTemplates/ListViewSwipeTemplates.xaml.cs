@@ -9,12 +9,6 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates;
 [XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class ListViewSwipeTemplates : ResourceDictionary
 {
-	/// <inheritdoc/>
-	public ListViewSwipeTemplates()
-	{
-		this.InitializeComponent();
-	}
-
 	/// <summary>
 	/// Creates the swipe layout with a delete action and an edit action side by side.
 	/// </summary>
@@ -61,14 +55,5 @@ public partial class ListViewSwipeTemplates : ResourceDictionary
 		label.GestureRecognizers.Add(tapGesture);
 
 		return label;
-	}
-
-	object FindStaticResource(string key)
-	{
-		if (TryGetValue(key, out object value))
-			return value;
-		if (Application.Current is not null && Application.Current.Resources.TryGetValue(key, out value))
-			return value;
-		throw new KeyNotFoundException($"StaticResource not found for key {key}");
 	}
 }

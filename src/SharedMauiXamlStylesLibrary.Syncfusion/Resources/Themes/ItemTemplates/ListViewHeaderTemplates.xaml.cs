@@ -2,8 +2,4 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates;
 
 public partial class ListViewHeaderTemplates : ResourceDictionary
 {
-	public ListViewHeaderTemplates()
-	{
-		InitializeComponent();
-	}
 }

@@ -12,6 +12,43 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
     {
         private sealed partial class bp
         {
+            internal object[] parentValues;
+            internal ListViewSwipeTemplates root;
+            internal NameScope _scope0;
+            internal NameScope _scope1;
+            internal NameScope _scope2;
+            internal NameScope _scope3;
+            internal NameScope _scope4;
+            internal NameScope _scope5;
+            internal NameScope _scope6;
+            internal NameScope _scope7;
+            internal NameScope _scope8;
+            internal NameScope _scope9;
+            internal NameScope _scope10;
+            internal NameScope _scope11;
+            internal NameScope _scope12;
+            internal NameScope _scope13;
+            internal NameScope _scope14;
+            internal NameScope _scope15;
+            internal NameScope _scope16;
+            internal NameScope _scope17;
+            internal NameScope _scope18;
+            internal NameScope _scope19;
+            internal NameScope _scope20;
+            internal NameScope _scope21;
+            internal NameScope _scope22;
+            internal NameScope _scope23;
+            internal NameScope _scope24;
+            internal NameScope _scope25;
+            internal NameScope _scope26;
+            internal NameScope _scope27;
+            internal NameScope _scope28;
+            internal NameScope _scope29;
+            internal NameScope _scope30;
+            internal NameScope _scope31;
+            internal NameScope _scope32;
+            internal NameScope _scope33;
+
             internal object LoadDataTemplate()
             {
                 var grid = new Grid();

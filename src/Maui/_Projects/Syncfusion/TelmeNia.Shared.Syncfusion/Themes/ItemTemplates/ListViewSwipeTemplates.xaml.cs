@@ -41,14 +41,44 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates {
             return label;
         }
 
-        object GetStaticResource(string key) {
-            if (TryGetValue(key, out object value)) {
-                return value;
-            }
-            if (Application.Current?.Resources is ResourceDictionary appResources && appResources.TryGetValue(key, out value)) {
-                return value;
-            }
-            throw new KeyNotFoundException($"StaticResource not found for key {key}");
+        private sealed partial class bs {
+            internal object LoadDataTemplate() => root.CreateEditViewSwipeTemplateContent();
+            internal object[] parentValues;
+            internal ListViewSwipeTemplates root;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope0;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope1;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope2;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope3;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope4;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope5;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope6;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope7;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope8;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope9;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope10;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope11;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope12;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope13;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope14;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope15;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope16;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope17;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope18;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope19;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope20;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope21;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope22;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope23;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope24;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope25;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope26;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope27;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope28;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope29;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope30;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope31;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope32;
+            internal global::Microsoft.Maui.Controls.Internals.NameScope _scope33;
         }
     }
 }

@@ -1,0 +1,7 @@
+using Syncfusion.Maui.Inputs;
+
+namespace TelmeNia.Shared.Syncfusion.Controls;
+
+public class MultiSelectComboBox : SfComboBox
+{
+}
