@@ -7,31 +7,29 @@ namespace Microsoft.Maui.Controls;
 
 public sealed class BindableProperty
 {
-	BindableProperty(string name, Type returnType, Type declaringType, object defaultValue, bool attached)
+	BindableProperty(string name, Type returnType, Type declaringType, object defaultValue)
 	{
 		PropertyName = name;
 		ReturnType = returnType;
 		DeclaringType = declaringType;
 		DefaultValue = defaultValue ?? (returnType.IsValueType && Nullable.GetUnderlyingType(returnType) == null ? Activator.CreateInstance(returnType) : null);
-		IsAttached = attached;
 	}
 
 	public string PropertyName { get; }
 	public Type ReturnType { get; }
 	public Type DeclaringType { get; }
 	public object DefaultValue { get; }
-	internal bool IsAttached { get; }
 
 	public static BindableProperty Create(string propertyName, Type returnType, Type declaringType, object defaultValue = null)
-		=> new(propertyName, returnType, declaringType, defaultValue, false);
+		=> new(propertyName, returnType, declaringType, defaultValue);
 
 	public static BindableProperty CreateAttached(string propertyName, Type returnType, Type declaringType, object defaultValue = null)
-		=> new(propertyName, returnType, declaringType, defaultValue, true);
+		=> new(propertyName, returnType, declaringType, defaultValue);
 
 	/// <summary>Converts a value to this property's type the way MAUI does on the way in.</summary>
 	internal object Convert(object value) => TypeConversion.ConvertTo(value, ReturnType);
 
-	/// <summary>Finds the property named "Owner.Name" or "Name" on a type, its bases, or the given owner type.</summary>
+	/// <summary>Finds the property called <paramref name="name"/> on a type or its bases.</summary>
 	internal static BindableProperty Find(Type type, string name)
 	{
 		for (Type t = type; t != null; t = t.BaseType)
@@ -84,9 +82,6 @@ public abstract class BindableObject : INotifyPropertyChanged
 	public void ClearValue(BindableProperty property) => ClearLayer(property, Layer.Local, null);
 
 	public void SetBinding(BindableProperty property, BindingBase binding) => SetLayer(property, Layer.Local, null, binding);
-
-	internal bool IsSet(BindableProperty property, Layer layer) =>
-		_values.TryGetValue(property, out var list) && list.Any(e => e.Layer == layer);
 
 	Entry Top(BindableProperty property)
 	{

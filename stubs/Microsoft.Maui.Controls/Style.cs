@@ -158,9 +158,6 @@ namespace Microsoft.Maui.Controls
 		public static IList<VisualStateGroup> GetVisualStateGroups(VisualElement visualElement) =>
 			(VisualStateGroupList)visualElement.GetValue(VisualStateGroupsProperty);
 
-		public static void SetVisualStateGroups(VisualElement visualElement, VisualStateGroupList value) =>
-			visualElement.SetValue(VisualStateGroupsProperty, value);
-
 		/// <summary>Leaves the current state of each group holding <paramref name="name"/> and applies that state's setters.</summary>
 		public static bool GoToState(VisualElement visualElement, string name)
 		{

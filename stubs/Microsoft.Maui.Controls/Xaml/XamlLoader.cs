@@ -181,7 +181,7 @@ namespace Microsoft.Maui.Controls.Xaml
 					List<object> values = child.Elements().Select(e => Create(e, parents)).ToList();
 					if (!child.HasElements && !string.IsNullOrWhiteSpace(child.Value))
 						values.Add(child.Value.Trim());
-					if (GetMemberType(instance, name, out _) is { } type && values.Count == 1 && (IsCollection(type) == false || type.IsInstanceOfType(values[0]))
+					if (GetMemberType(instance, name) is { } type && values.Count == 1 && (IsCollection(type) == false || type.IsInstanceOfType(values[0]))
 						&& CanSet(instance, name))
 						SetMember(instance, name, values[0], parents, child);
 					else
@@ -215,7 +215,7 @@ namespace Microsoft.Maui.Controls.Xaml
 				return;
 			}
 			string name = ContentProperty(instance, child);
-			if (CanSet(instance, name) && !IsCollection(GetMemberType(instance, name, out _)))
+			if (CanSet(instance, name) && !IsCollection(GetMemberType(instance, name)))
 				SetMember(instance, name, value, parents, child);
 			else
 				AddAll(GetMemberValue(instance, name, child), new List<object> { value }, child);
@@ -250,11 +250,9 @@ namespace Microsoft.Maui.Controls.Xaml
 			return BindableProperty.Find(owner, name[(dot + 1)..]) ?? throw Error(line, $"No attached property {name}");
 		}
 
-		Type GetMemberType(object instance, string name, out BindableProperty bindable)
-		{
-			bindable = name.Contains('.') ? null : instance is BindableObject ? BindableProperty.Find(instance.GetType(), name) : null;
-			return bindable?.ReturnType ?? instance.GetType().GetProperty(name)?.PropertyType;
-		}
+		static Type GetMemberType(object instance, string name) =>
+			(instance is BindableObject && !name.Contains('.') ? BindableProperty.Find(instance.GetType(), name)?.ReturnType : null)
+			?? instance.GetType().GetProperty(name)?.PropertyType;
 
 		static bool CanSet(object instance, string name) =>
 			instance is BindableObject && BindableProperty.Find(instance.GetType(), name) != null || instance.GetType().GetProperty(name)?.CanWrite == true;
