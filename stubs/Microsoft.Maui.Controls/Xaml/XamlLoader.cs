@@ -268,14 +268,14 @@ namespace Microsoft.Maui.Controls.Xaml
 		{
 			if (value is IMarkupExtension extension)
 				value = extension.ProvideValue(Services(instance, TargetProperty(instance, name, line), parents));
-			if (instance is Setter setter && name == "Property" && value is string propertyName)
-				value = ResolveSetterProperty(propertyName, line);
-			else if (instance is Trigger trigger && name == "Property" && value is string triggerProperty)
-				value = ResolveSetterProperty(triggerProperty, line);
-			else if (instance is Setter { Property: { } property } && name == "Value" && value is string text)
-				value = TypeConversion.FromString(text, property.ReturnType);
-			else if (instance is Trigger { Property: { } watched } && name == "Value" && value is string triggerValue)
-				value = TypeConversion.FromString(triggerValue, watched.ReturnType);
+			if (instance is Setter or Trigger && value is string text)
+			{
+				BindableProperty property = (instance as Setter)?.Property ?? (instance as Trigger)?.Property;
+				if (name == "Property")
+					value = ResolveSetterProperty(text, line);
+				else if (name == "Value" && property != null)
+					value = TypeConversion.FromString(text, property.ReturnType);
+			}
 			if (FindBindable(instance, name, line) is { } bindable)
 			{
 				((BindableObject)instance).SetValue(bindable, value is string s && bindable.ReturnType != typeof(string) ? TypeConversion.FromString(s, bindable.ReturnType) : value);
