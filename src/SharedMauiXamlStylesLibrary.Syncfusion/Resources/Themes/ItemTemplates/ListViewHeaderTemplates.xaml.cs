@@ -1,5 +1,0 @@
-namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates;
-
-public partial class ListViewHeaderTemplates : ResourceDictionary
-{
-}
