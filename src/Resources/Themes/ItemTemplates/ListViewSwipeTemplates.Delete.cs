@@ -7,7 +7,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
 {
     public partial class ListViewSwipeTemplates : global::Microsoft.Maui.Controls.ResourceDictionary
     {
-        private sealed partial class bi
+        private sealed partial class DeleteTemplateLoader
         {
             internal object LoadDataTemplate()
             {
@@ -50,7 +50,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
             }
         }
 
-        private sealed partial class bj
+        private sealed partial class EditTemplateLoader
         {
             internal object[] parentValues;
             internal ListViewSwipeTemplates root;

@@ -50,7 +50,7 @@ public partial class ListViewSwipeTemplates : ResourceDictionary
 		throw new KeyNotFoundException($"StaticResource not found for key {key}");
 	}
 
-	private sealed partial class bq
+	private sealed partial class DeleteEditViewTemplateLoader
 	{
 		internal object LoadDataTemplate() => root.LoadDeleteEditViewSwipeTemplate();
 		internal object[] parentValues;

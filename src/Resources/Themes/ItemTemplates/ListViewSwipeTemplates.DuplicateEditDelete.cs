@@ -8,7 +8,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
 {
     public partial class ListViewSwipeTemplates : ResourceDictionary
     {
-        private sealed partial class bw
+        private sealed partial class DuplicateEditDeleteTemplateLoader
         {
             internal object[] parentValues;
             internal ListViewSwipeTemplates root;

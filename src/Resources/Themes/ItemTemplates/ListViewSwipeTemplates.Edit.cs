@@ -4,7 +4,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
 {
     public partial class ListViewSwipeTemplates : global::Microsoft.Maui.Controls.ResourceDictionary
     {
-        private sealed partial class bj
+        private sealed partial class EditTemplateLoader
         {
             internal object LoadDataTemplate()
             {
@@ -127,7 +127,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
     {
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "The Maui apps use the default binding resolver in Release mode")]
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2046:RequiresUnreferencedCode", Justification = "The Maui apps use the default binding resolver in Release mode")]
-        private sealed partial class bk
+        private sealed partial class ViewTemplateLoader
         {
             internal object[] parentValues;
             internal global::TelmeNia.Shared.Syncfusion.Themes.ItemTemplates.ListViewSwipeTemplates root;

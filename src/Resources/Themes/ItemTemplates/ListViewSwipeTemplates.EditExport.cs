@@ -10,7 +10,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
 {
     public partial class ListViewSwipeTemplates
     {
-        private sealed partial class bp
+        private sealed partial class EditExportTemplateLoader
         {
             internal object[] parentValues;
             internal ListViewSwipeTemplates root;
@@ -159,7 +159,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
                 namespaces.Add("listView", "clr-namespace:Syncfusion.Maui.ListView;assembly=Syncfusion.Maui.ListView");
 
                 var services = new XamlServiceProvider();
-                services.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(namespaces, typeof(ListViewSwipeTemplates.bp).Assembly));
+                services.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(namespaces, typeof(ListViewSwipeTemplates.EditExportTemplateLoader).Assembly));
                 return services;
             }
         }

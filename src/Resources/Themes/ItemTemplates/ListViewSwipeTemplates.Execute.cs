@@ -4,7 +4,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates;
 
 public partial class ListViewSwipeTemplates : global::Microsoft.Maui.Controls.ResourceDictionary
 {
-    private sealed partial class bm
+    private sealed partial class ExecuteTemplateLoader
     {
         internal object[] parentValues;
         internal global::TelmeNia.Shared.Syncfusion.Themes.ItemTemplates.ListViewSwipeTemplates root;
@@ -88,7 +88,7 @@ public partial class ListViewSwipeTemplates : global::Microsoft.Maui.Controls.Re
         }
     }
 
-    private sealed partial class bn
+    private sealed partial class ExportTemplateLoader
     {
         internal object[] parentValues;
         internal global::TelmeNia.Shared.Syncfusion.Themes.ItemTemplates.ListViewSwipeTemplates root;

@@ -7,7 +7,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
 {
     public partial class ListViewSwipeTemplates : ResourceDictionary
     {
-        private sealed partial class bv
+        private sealed partial class ExecuteEditTemplateLoader
         {
             internal object[] parentValues;
             internal ListViewSwipeTemplates root;

@@ -2,7 +2,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates;
 
 public partial class ListViewSwipeTemplates : ResourceDictionary
 {
-    private sealed partial class bn
+    private sealed partial class ExportTemplateLoader
     {
         internal object LoadDataTemplate()
         {
@@ -118,7 +118,7 @@ public partial class ListViewSwipeTemplates : ResourceDictionary
             xmlnamespaceresolver.Add("controls", "clr-namespace:TelmeNia.Shared.Syncfusion.Controls");
             xmlnamespaceresolver.Add("iconsSyncfusion", "clr-namespace:TelmeNia.Shared.Syncfusion.FontIcons");
             xmlnamespaceresolver.Add("listView", "clr-namespace:Syncfusion.Maui.ListView;assembly=Syncfusion.Maui.ListView");
-            xamlServiceProvider_1.Add(type__1, new global::Microsoft.Maui.Controls.Xaml.Internals.XamlTypeResolver(xmlnamespaceresolver, typeof(global::TelmeNia.Shared.Syncfusion.Themes.ItemTemplates.ListViewSwipeTemplates.bn).Assembly));
+            xamlServiceProvider_1.Add(type__1, new global::Microsoft.Maui.Controls.Xaml.Internals.XamlTypeResolver(xmlnamespaceresolver, typeof(global::TelmeNia.Shared.Syncfusion.Themes.ItemTemplates.ListViewSwipeTemplates.ExportTemplateLoader).Assembly));
             global::Microsoft.Maui.Controls.BindingBase bindingBase = ((global::Microsoft.Maui.Controls.Xaml.IMarkupExtension<global::Microsoft.Maui.Controls.BindingBase>)bindingextension_).ProvideValue(service_1);
             tapgesturerecognizer_.SetBinding(global::Microsoft.Maui.Controls.TapGestureRecognizer.CommandProperty, bindingBase);
             bindingextension__.Path = ".";
@@ -137,14 +137,14 @@ public partial class ListViewSwipeTemplates : ResourceDictionary
             xmlnamespaceresolver_.Add("controls", "clr-namespace:TelmeNia.Shared.Syncfusion.Controls");
             xmlnamespaceresolver_.Add("iconsSyncfusion", "clr-namespace:TelmeNia.Shared.Syncfusion.FontIcons");
             xmlnamespaceresolver_.Add("listView", "clr-namespace:Syncfusion.Maui.ListView;assembly=Syncfusion.Maui.ListView");
-            xamlServiceProvider__1.Add(type___1, new global::Microsoft.Maui.Controls.Xaml.Internals.XamlTypeResolver(xmlnamespaceresolver_, typeof(global::TelmeNia.Shared.Syncfusion.Themes.ItemTemplates.ListViewSwipeTemplates.bn).Assembly));
+            xamlServiceProvider__1.Add(type___1, new global::Microsoft.Maui.Controls.Xaml.Internals.XamlTypeResolver(xmlnamespaceresolver_, typeof(global::TelmeNia.Shared.Syncfusion.Themes.ItemTemplates.ListViewSwipeTemplates.ExportTemplateLoader).Assembly));
             global::Microsoft.Maui.Controls.BindingBase bindingBase_ = ((global::Microsoft.Maui.Controls.Xaml.IMarkupExtension<global::Microsoft.Maui.Controls.BindingBase>)bindingextension__1).ProvideValue(service__1);
             tapgesturerecognizer_.SetBinding(global::Microsoft.Maui.Controls.TapGestureRecognizer.CommandParameterProperty, bindingBase_);
             label.GestureRecognizers.Add(tapgesturerecognizer_);
             return label;
         }
     }
-    private sealed partial class bo
+    private sealed partial class EditDeleteTemplateLoader
     {
         internal object LoadDataTemplate() => root.LoadDeleteEditSwipeTemplate();
         internal object[] parentValues;

@@ -7,7 +7,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates;
 
 public partial class ListViewSwipeTemplates
 {
-    private sealed partial class bu
+    private sealed partial class Print3dViewTemplateLoader
     {
         internal object[] parentValues;
         internal ListViewSwipeTemplates root;

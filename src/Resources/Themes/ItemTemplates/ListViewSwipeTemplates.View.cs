@@ -9,7 +9,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
 {
 	public partial class ListViewSwipeTemplates : global::Microsoft.Maui.Controls.ResourceDictionary
 	{
-		private sealed partial class bk
+		private sealed partial class ViewTemplateLoader
 		{
 			internal object LoadDataTemplate()
 			{
@@ -75,12 +75,12 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
 				namespaceResolver.Add("iconsSyncfusion", "clr-namespace:TelmeNia.Shared.Syncfusion.FontIcons");
 				namespaceResolver.Add("listView", "clr-namespace:Syncfusion.Maui.ListView;assembly=Syncfusion.Maui.ListView");
 				var serviceProvider = new XamlServiceProvider();
-				serviceProvider.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(namespaceResolver, typeof(bk).Assembly));
+				serviceProvider.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(namespaceResolver, typeof(ViewTemplateLoader).Assembly));
 				return serviceProvider;
 			}
 		}
 
-		private sealed partial class bl
+		private sealed partial class Print3dTemplateLoader
 		{
 			internal object LoadDataTemplate() => root.LoadPrintItemSwipeTemplate();
 			internal object[] parentValues;

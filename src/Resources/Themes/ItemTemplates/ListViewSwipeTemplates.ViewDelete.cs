@@ -54,7 +54,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
             return grid;
         }
 
-        private sealed partial class br
+        private sealed partial class ViewDeleteTemplateLoader
         {
             internal object LoadDataTemplate() => root.LoadViewDeleteSwipeTemplate();
             internal object[] parentValues;

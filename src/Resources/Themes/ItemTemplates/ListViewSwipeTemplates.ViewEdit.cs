@@ -41,7 +41,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates {
             return label;
         }
 
-        private sealed partial class bs {
+        private sealed partial class ViewEditTemplateLoader {
             internal object LoadDataTemplate() => root.CreateEditViewSwipeTemplateContent();
             internal object[] parentValues;
             internal ListViewSwipeTemplates root;

@@ -8,7 +8,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
 {
     public partial class ListViewSwipeTemplates : global::Microsoft.Maui.Controls.ResourceDictionary
     {
-        internal object LoadSwipeActionsTemplate()
+        internal object LoadViewEditDeleteSwipeTemplate()
         {
             object FindResource(string key)
             {
@@ -58,9 +58,9 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
             return grid;
         }
 
-        private sealed partial class bt
+        private sealed partial class ViewEditDeleteTemplateLoader
         {
-            internal object LoadDataTemplate() => root.LoadSwipeActionsTemplate();
+            internal object LoadDataTemplate() => root.LoadViewEditDeleteSwipeTemplate();
             internal object[] parentValues;
             internal ListViewSwipeTemplates root;
             internal global::Microsoft.Maui.Controls.Internals.NameScope _scope0;

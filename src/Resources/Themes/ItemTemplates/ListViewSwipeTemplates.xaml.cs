@@ -18,7 +18,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
             Add("UriToStringConverter", new global::TelmeNia.Shared.Core.Converters.UriToStringConverter());
 
             DataTemplate deleteTemplate = new DataTemplate();
-            bi deleteLoader = new bi
+            DeleteTemplateLoader deleteLoader = new DeleteTemplateLoader
             {
                 _scope0 = scope, _scope1 = scope, _scope2 = scope, _scope3 = scope, _scope4 = scope, _scope5 = scope,
                 _scope6 = scope, _scope7 = scope, _scope8 = scope, _scope9 = scope, _scope10 = scope, _scope11 = scope,
@@ -33,7 +33,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
             Add("DataTemplate.Syncfusion.Swipe.Delete", deleteTemplate);
 
             DataTemplate editTemplate = new DataTemplate();
-            bj editLoader = new bj
+            EditTemplateLoader editLoader = new EditTemplateLoader
             {
                 _scope0 = scope, _scope1 = scope, _scope2 = scope, _scope3 = scope, _scope4 = scope, _scope5 = scope,
                 _scope6 = scope, _scope7 = scope, _scope8 = scope, _scope9 = scope, _scope10 = scope, _scope11 = scope,
@@ -48,7 +48,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
             Add("DataTemplate.Syncfusion.Swipe.Edit", editTemplate);
 
             DataTemplate viewTemplate = new DataTemplate();
-            bk viewLoader = new bk
+            ViewTemplateLoader viewLoader = new ViewTemplateLoader
             {
                 _scope0 = scope, _scope1 = scope, _scope2 = scope, _scope3 = scope, _scope4 = scope, _scope5 = scope,
                 _scope6 = scope, _scope7 = scope, _scope8 = scope, _scope9 = scope, _scope10 = scope, _scope11 = scope,
@@ -63,7 +63,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
             Add("DataTemplate.Syncfusion.Swipe.View", viewTemplate);
 
             DataTemplate print3dTemplate = new DataTemplate();
-            bl print3dLoader = new bl
+            Print3dTemplateLoader print3dLoader = new Print3dTemplateLoader
             {
                 _scope0 = scope, _scope1 = scope, _scope2 = scope, _scope3 = scope, _scope4 = scope, _scope5 = scope,
                 _scope6 = scope, _scope7 = scope, _scope8 = scope, _scope9 = scope, _scope10 = scope, _scope11 = scope,
@@ -78,7 +78,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
             Add("DataTemplate.Syncfusion.Swipe.Print3d", print3dTemplate);
 
             DataTemplate executeTemplate = new DataTemplate();
-            bm executeLoader = new bm
+            ExecuteTemplateLoader executeLoader = new ExecuteTemplateLoader
             {
                 _scope0 = scope, _scope1 = scope, _scope2 = scope, _scope3 = scope, _scope4 = scope, _scope5 = scope,
                 _scope6 = scope, _scope7 = scope, _scope8 = scope, _scope9 = scope, _scope10 = scope, _scope11 = scope,
@@ -93,7 +93,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
             Add("DataTemplate.Syncfusion.Swipe.Execute", executeTemplate);
 
             DataTemplate exportTemplate = new DataTemplate();
-            bn exportLoader = new bn
+            ExportTemplateLoader exportLoader = new ExportTemplateLoader
             {
                 _scope0 = scope, _scope1 = scope, _scope2 = scope, _scope3 = scope, _scope4 = scope, _scope5 = scope,
                 _scope6 = scope, _scope7 = scope, _scope8 = scope, _scope9 = scope, _scope10 = scope, _scope11 = scope,
@@ -108,7 +108,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
             Add("DataTemplate.Syncfusion.Swipe.Export", exportTemplate);
 
             DataTemplate editDeleteTemplate = new DataTemplate();
-            bo editDeleteLoader = new bo
+            EditDeleteTemplateLoader editDeleteLoader = new EditDeleteTemplateLoader
             {
                 _scope0 = scope, _scope1 = scope, _scope2 = scope, _scope3 = scope, _scope4 = scope, _scope5 = scope,
                 _scope6 = scope, _scope7 = scope, _scope8 = scope, _scope9 = scope, _scope10 = scope, _scope11 = scope,
@@ -123,7 +123,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
             Add("DataTemplate.Syncfusion.Swipe.EditDelete", editDeleteTemplate);
 
             DataTemplate editExportTemplate = new DataTemplate();
-            bp editExportLoader = new bp
+            EditExportTemplateLoader editExportLoader = new EditExportTemplateLoader
             {
                 _scope0 = scope, _scope1 = scope, _scope2 = scope, _scope3 = scope, _scope4 = scope, _scope5 = scope,
                 _scope6 = scope, _scope7 = scope, _scope8 = scope, _scope9 = scope, _scope10 = scope, _scope11 = scope,
@@ -138,7 +138,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
             Add("DataTemplate.Syncfusion.Swipe.EditExport", editExportTemplate);
 
             DataTemplate deleteEditViewTemplate = new DataTemplate();
-            bq deleteEditViewLoader = new bq
+            DeleteEditViewTemplateLoader deleteEditViewLoader = new DeleteEditViewTemplateLoader
             {
                 _scope0 = scope, _scope1 = scope, _scope2 = scope, _scope3 = scope, _scope4 = scope, _scope5 = scope,
                 _scope6 = scope, _scope7 = scope, _scope8 = scope, _scope9 = scope, _scope10 = scope, _scope11 = scope,
@@ -153,7 +153,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
             Add("DataTemplate.Syncfusion.Swipe.DeleteEditView", deleteEditViewTemplate);
 
             DataTemplate viewDeleteTemplate = new DataTemplate();
-            br viewDeleteLoader = new br
+            ViewDeleteTemplateLoader viewDeleteLoader = new ViewDeleteTemplateLoader
             {
                 _scope0 = scope, _scope1 = scope, _scope2 = scope, _scope3 = scope, _scope4 = scope, _scope5 = scope,
                 _scope6 = scope, _scope7 = scope, _scope8 = scope, _scope9 = scope, _scope10 = scope, _scope11 = scope,
@@ -168,7 +168,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
             Add("DataTemplate.Syncfusion.Swipe.ViewDelete", viewDeleteTemplate);
 
             DataTemplate viewEditTemplate = new DataTemplate();
-            bs viewEditLoader = new bs
+            ViewEditTemplateLoader viewEditLoader = new ViewEditTemplateLoader
             {
                 _scope0 = scope, _scope1 = scope, _scope2 = scope, _scope3 = scope, _scope4 = scope, _scope5 = scope,
                 _scope6 = scope, _scope7 = scope, _scope8 = scope, _scope9 = scope, _scope10 = scope, _scope11 = scope,
@@ -183,7 +183,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
             Add("DataTemplate.Syncfusion.Swipe.ViewEdit", viewEditTemplate);
 
             DataTemplate viewEditDeleteTemplate = new DataTemplate();
-            bt viewEditDeleteLoader = new bt
+            ViewEditDeleteTemplateLoader viewEditDeleteLoader = new ViewEditDeleteTemplateLoader
             {
                 _scope0 = scope, _scope1 = scope, _scope2 = scope, _scope3 = scope, _scope4 = scope, _scope5 = scope,
                 _scope6 = scope, _scope7 = scope, _scope8 = scope, _scope9 = scope, _scope10 = scope, _scope11 = scope,
@@ -198,7 +198,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
             Add("DataTemplate.Syncfusion.Swipe.ViewEditDelete", viewEditDeleteTemplate);
 
             DataTemplate print3dViewTemplate = new DataTemplate();
-            bu print3dViewLoader = new bu
+            Print3dViewTemplateLoader print3dViewLoader = new Print3dViewTemplateLoader
             {
                 _scope0 = scope, _scope1 = scope, _scope2 = scope, _scope3 = scope, _scope4 = scope, _scope5 = scope,
                 _scope6 = scope, _scope7 = scope, _scope8 = scope, _scope9 = scope, _scope10 = scope, _scope11 = scope,
@@ -213,7 +213,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
             Add("DataTemplate.Syncfusion.Swipe.Print3dView", print3dViewTemplate);
 
             DataTemplate executeEditTemplate = new DataTemplate();
-            bv executeEditLoader = new bv
+            ExecuteEditTemplateLoader executeEditLoader = new ExecuteEditTemplateLoader
             {
                 _scope0 = scope, _scope1 = scope, _scope2 = scope, _scope3 = scope, _scope4 = scope, _scope5 = scope,
                 _scope6 = scope, _scope7 = scope, _scope8 = scope, _scope9 = scope, _scope10 = scope, _scope11 = scope,
@@ -228,7 +228,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
             Add("DataTemplate.Syncfusion.Swipe.ExecuteEdit", executeEditTemplate);
 
             DataTemplate duplicateEditDeleteTemplate = new DataTemplate();
-            bw duplicateEditDeleteLoader = new bw
+            DuplicateEditDeleteTemplateLoader duplicateEditDeleteLoader = new DuplicateEditDeleteTemplateLoader
             {
                 _scope0 = scope, _scope1 = scope, _scope2 = scope, _scope3 = scope, _scope4 = scope, _scope5 = scope,
                 _scope6 = scope, _scope7 = scope, _scope8 = scope, _scope9 = scope, _scope10 = scope, _scope11 = scope,
@@ -243,7 +243,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
             Add("DataTemplate.Syncfusion.Swipe.DuplicateEditDelete", duplicateEditDeleteTemplate);
         }
 
-        private sealed partial class bi
+        private sealed partial class DeleteTemplateLoader
         {
             internal object[] parentValues;
             internal ListViewSwipeTemplates root;
