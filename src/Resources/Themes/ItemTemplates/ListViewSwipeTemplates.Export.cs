@@ -6,141 +6,108 @@ public partial class ListViewSwipeTemplates : ResourceDictionary
     {
         internal object LoadDataTemplate()
         {
-            Microsoft.Maui.Controls.Internals.NameScope scope0 = _scope0;
-            Microsoft.Maui.Controls.Internals.NameScope scope14 = _scope14;
-            global::Microsoft.Maui.Controls.Xaml.StaticResourceExtension staticresourceextension = new global::Microsoft.Maui.Controls.Xaml.StaticResourceExtension();
-            string propertyValue = global::TelmeNia.Shared.FontIcons.MaterialIcons.FileExportOutline;
-            global::Microsoft.Maui.Controls.Xaml.StaticResourceExtension staticresourceextension_ = new global::Microsoft.Maui.Controls.Xaml.StaticResourceExtension();
-            global::Microsoft.Maui.Controls.Xaml.StaticResourceExtension staticresourceextension__ = new global::Microsoft.Maui.Controls.Xaml.StaticResourceExtension();
-            global::System.Type type_ = typeof(global::Syncfusion.Maui.ListView.SfListView);
-            global::Microsoft.Maui.Controls.Xaml.RelativeSourceExtension relativesourceextension_ = new global::Microsoft.Maui.Controls.Xaml.RelativeSourceExtension();
-            global::Microsoft.Maui.Controls.Xaml.BindingExtension bindingextension = new global::Microsoft.Maui.Controls.Xaml.BindingExtension();
-            global::Microsoft.Maui.Controls.Xaml.BindingExtension bindingextension__ = new global::Microsoft.Maui.Controls.Xaml.BindingExtension();
-            global::Microsoft.Maui.Controls.TapGestureRecognizer tapgesturerecognizer_ = new global::Microsoft.Maui.Controls.TapGestureRecognizer();
+            global::Microsoft.Maui.Controls.Xaml.RelativeSourceExtension relativeSource = new global::Microsoft.Maui.Controls.Xaml.RelativeSourceExtension();
+            global::Microsoft.Maui.Controls.Xaml.BindingExtension commandBinding = new global::Microsoft.Maui.Controls.Xaml.BindingExtension();
+            global::Microsoft.Maui.Controls.Xaml.BindingExtension commandParameterBinding = new global::Microsoft.Maui.Controls.Xaml.BindingExtension();
+            global::Microsoft.Maui.Controls.TapGestureRecognizer tapGesture = new global::Microsoft.Maui.Controls.TapGestureRecognizer();
             global::Microsoft.Maui.Controls.Label label = new global::Microsoft.Maui.Controls.Label();
-            global::Microsoft.Maui.Controls.Internals.NameScope namescope = new global::Microsoft.Maui.Controls.Internals.NameScope();
-            global::Microsoft.Maui.Controls.Internals.NameScope.SetNameScope(label, namescope);
-            tapgesturerecognizer_.transientNamescope = namescope;
-            staticresourceextension.Key = "Style.Core.Label.Icon.MaterialDesign";
-            global::Microsoft.Maui.Controls.Xaml.StaticResourceExtension staticresourceextension__1 = new global::Microsoft.Maui.Controls.Xaml.StaticResourceExtension();
-            staticresourceextension__1.Key = "Style.Core.Label.Icon.MaterialDesign";
-            global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider service = new global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider();
-            global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider xamlServiceProvider = service;
-            global::System.Type type = typeof(global::Microsoft.Maui.Controls.Xaml.IProvideValueTarget);
-            int __w;
-            object[] parentValues = new object[(__w = this.parentValues.Length) + 1];
-            global::System.Array.Copy(this.parentValues, 0, parentValues, 1, __w);
-            parentValues[0] = label;
-            global::Microsoft.Maui.Controls.Xaml.Internals.SimpleValueTargetProvider ivalueprovider = new global::Microsoft.Maui.Controls.Xaml.Internals.SimpleValueTargetProvider(parentValues, global::Microsoft.Maui.Controls.VisualElement.StyleProperty, new global::Microsoft.Maui.Controls.Internals.NameScope[]
+            global::Microsoft.Maui.Controls.Internals.NameScope nameScope = new global::Microsoft.Maui.Controls.Internals.NameScope();
+            global::Microsoft.Maui.Controls.Internals.NameScope.SetNameScope(label, nameScope);
+            tapGesture.transientNamescope = nameScope;
+            global::Microsoft.Maui.Controls.Xaml.StaticResourceExtension styleResource = new global::Microsoft.Maui.Controls.Xaml.StaticResourceExtension();
+            styleResource.Key = "Style.Core.Label.Icon.MaterialDesign";
+            global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider styleServiceProvider = new global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider();
+            object[] styleParents = new object[this.parentValues.Length + 1];
+            global::System.Array.Copy(this.parentValues, 0, styleParents, 1, this.parentValues.Length);
+            styleParents[0] = label;
+            global::Microsoft.Maui.Controls.Xaml.Internals.SimpleValueTargetProvider styleValueTarget = new global::Microsoft.Maui.Controls.Xaml.Internals.SimpleValueTargetProvider(styleParents, global::Microsoft.Maui.Controls.VisualElement.StyleProperty, new global::Microsoft.Maui.Controls.Internals.NameScope[]
             {
-              namescope,
-              namescope,
-              scope14,
-              scope0
+              nameScope,
+              nameScope,
+              _scope14,
+              _scope0
             }, root);
-            object rootProvider = ivalueprovider;
-            xamlServiceProvider.Add(type, ivalueprovider);
-            service.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IReferenceProvider), rootProvider);
-            service.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IRootObjectProvider), rootProvider);
-            service.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IXmlLineInfoProvider), new global::Microsoft.Maui.Controls.Xaml.Internals.XmlLineInfoProvider(new global::Microsoft.Maui.Controls.Xaml.XmlLineInfo(124, 13)));
-            object __v = staticresourceextension__1.ProvideValue(service);
-            label.SetValue(global::Microsoft.Maui.Controls.VisualElement.StyleProperty, __v is null || !typeof(global::Microsoft.Maui.Controls.BindingBase).IsAssignableFrom(__v.GetType()) ? __v : __v);
-            label.SetValue(global::Microsoft.Maui.Controls.Label.TextProperty, propertyValue);
-            staticresourceextension_.Key = "White";
-            global::Microsoft.Maui.Controls.Xaml.StaticResourceExtension staticresourceextension__2 = new global::Microsoft.Maui.Controls.Xaml.StaticResourceExtension();
-            staticresourceextension__2.Key = "White";
-            global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider service_ = new global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider();
-            global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider xamlServiceProvider_ = service_;
-            global::System.Type type__ = typeof(global::Microsoft.Maui.Controls.Xaml.IProvideValueTarget);
-            int __x;
-            object[] parentValues_ = new object[(__x = this.parentValues.Length) + 1];
-            global::System.Array.Copy(this.parentValues, 0, parentValues_, 1, __x);
-            parentValues_[0] = label;
-            global::Microsoft.Maui.Controls.Xaml.Internals.SimpleValueTargetProvider ivalueprovider_ = new global::Microsoft.Maui.Controls.Xaml.Internals.SimpleValueTargetProvider(parentValues_, global::Microsoft.Maui.Controls.Label.TextColorProperty, new global::Microsoft.Maui.Controls.Internals.NameScope[]
+            styleServiceProvider.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IProvideValueTarget), styleValueTarget);
+            styleServiceProvider.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IReferenceProvider), styleValueTarget);
+            styleServiceProvider.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IRootObjectProvider), styleValueTarget);
+            styleServiceProvider.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IXmlLineInfoProvider), new global::Microsoft.Maui.Controls.Xaml.Internals.XmlLineInfoProvider(new global::Microsoft.Maui.Controls.Xaml.XmlLineInfo(124, 13)));
+            label.SetValue(global::Microsoft.Maui.Controls.VisualElement.StyleProperty, styleResource.ProvideValue(styleServiceProvider));
+            label.SetValue(global::Microsoft.Maui.Controls.Label.TextProperty, global::TelmeNia.Shared.FontIcons.MaterialIcons.FileExportOutline);
+            global::Microsoft.Maui.Controls.Xaml.StaticResourceExtension textColorResource = new global::Microsoft.Maui.Controls.Xaml.StaticResourceExtension();
+            textColorResource.Key = "White";
+            global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider textColorServiceProvider = new global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider();
+            object[] textColorParents = new object[this.parentValues.Length + 1];
+            global::System.Array.Copy(this.parentValues, 0, textColorParents, 1, this.parentValues.Length);
+            textColorParents[0] = label;
+            global::Microsoft.Maui.Controls.Xaml.Internals.SimpleValueTargetProvider textColorValueTarget = new global::Microsoft.Maui.Controls.Xaml.Internals.SimpleValueTargetProvider(textColorParents, global::Microsoft.Maui.Controls.Label.TextColorProperty, new global::Microsoft.Maui.Controls.Internals.NameScope[]
             {
-              namescope,
-              namescope,
-              scope14,
-              scope0
+              nameScope,
+              nameScope,
+              _scope14,
+              _scope0
             }, root);
-            object rootProvider_ = ivalueprovider_;
-            xamlServiceProvider_.Add(type__, ivalueprovider_);
-            service_.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IReferenceProvider), rootProvider_);
-            service_.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IRootObjectProvider), rootProvider_);
-            service_.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IXmlLineInfoProvider), new global::Microsoft.Maui.Controls.Xaml.Internals.XmlLineInfoProvider(new global::Microsoft.Maui.Controls.Xaml.XmlLineInfo(126, 13)));
-            object __v_ = staticresourceextension__2.ProvideValue(service_);
-            label.SetValue(global::Microsoft.Maui.Controls.Label.TextColorProperty, __v_ is null || !typeof(global::Microsoft.Maui.Controls.BindingBase).IsAssignableFrom(__v_.GetType()) ? __v_ : __v_);
+            textColorServiceProvider.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IProvideValueTarget), textColorValueTarget);
+            textColorServiceProvider.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IReferenceProvider), textColorValueTarget);
+            textColorServiceProvider.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IRootObjectProvider), textColorValueTarget);
+            textColorServiceProvider.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IXmlLineInfoProvider), new global::Microsoft.Maui.Controls.Xaml.Internals.XmlLineInfoProvider(new global::Microsoft.Maui.Controls.Xaml.XmlLineInfo(126, 13)));
+            label.SetValue(global::Microsoft.Maui.Controls.Label.TextColorProperty, textColorResource.ProvideValue(textColorServiceProvider));
             label.SetValue(global::Microsoft.Maui.Controls.Label.VerticalTextAlignmentProperty, global::Microsoft.Maui.TextAlignment.Center);
             label.SetValue(global::Microsoft.Maui.Controls.Label.HorizontalTextAlignmentProperty, global::Microsoft.Maui.TextAlignment.Center);
-            staticresourceextension__.Key = "Yellow";
-            global::Microsoft.Maui.Controls.Xaml.StaticResourceExtension staticresourceextension__3 = new global::Microsoft.Maui.Controls.Xaml.StaticResourceExtension();
-            staticresourceextension__3.Key = "Yellow";
-            global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider service__ = new global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider();
-            global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider xamlServiceProvider__ = service__;
-            global::System.Type type___ = typeof(global::Microsoft.Maui.Controls.Xaml.IProvideValueTarget);
-            int __y;
-            object[] parentValues__ = new object[(__y = this.parentValues.Length) + 1];
-            global::System.Array.Copy(this.parentValues, 0, parentValues__, 1, __y);
-            parentValues__[0] = label;
-            global::Microsoft.Maui.Controls.Xaml.Internals.SimpleValueTargetProvider ivalueprovider__ = new global::Microsoft.Maui.Controls.Xaml.Internals.SimpleValueTargetProvider(parentValues__, global::Microsoft.Maui.Controls.VisualElement.BackgroundProperty, new global::Microsoft.Maui.Controls.Internals.NameScope[]
+            global::Microsoft.Maui.Controls.Xaml.StaticResourceExtension backgroundResource = new global::Microsoft.Maui.Controls.Xaml.StaticResourceExtension();
+            backgroundResource.Key = "Yellow";
+            global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider backgroundServiceProvider = new global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider();
+            object[] backgroundParents = new object[this.parentValues.Length + 1];
+            global::System.Array.Copy(this.parentValues, 0, backgroundParents, 1, this.parentValues.Length);
+            backgroundParents[0] = label;
+            global::Microsoft.Maui.Controls.Xaml.Internals.SimpleValueTargetProvider backgroundValueTarget = new global::Microsoft.Maui.Controls.Xaml.Internals.SimpleValueTargetProvider(backgroundParents, global::Microsoft.Maui.Controls.VisualElement.BackgroundProperty, new global::Microsoft.Maui.Controls.Internals.NameScope[]
             {
-              namescope,
-              namescope,
-              scope14,
-              scope0
+              nameScope,
+              nameScope,
+              _scope14,
+              _scope0
             }, root);
-            object rootProvider__ = ivalueprovider__;
-            xamlServiceProvider__.Add(type___, ivalueprovider__);
-            service__.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IReferenceProvider), rootProvider__);
-            service__.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IRootObjectProvider), rootProvider__);
-            service__.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IXmlLineInfoProvider), new global::Microsoft.Maui.Controls.Xaml.Internals.XmlLineInfoProvider(new global::Microsoft.Maui.Controls.Xaml.XmlLineInfo(129, 13)));
-            object __v__ = staticresourceextension__3.ProvideValue(service__);
-            label.SetValue(global::Microsoft.Maui.Controls.VisualElement.BackgroundProperty, __v__ is null || !typeof(global::Microsoft.Maui.Controls.BindingBase).IsAssignableFrom(__v__.GetType()) ? __v__ : __v__);
+            backgroundServiceProvider.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IProvideValueTarget), backgroundValueTarget);
+            backgroundServiceProvider.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IReferenceProvider), backgroundValueTarget);
+            backgroundServiceProvider.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IRootObjectProvider), backgroundValueTarget);
+            backgroundServiceProvider.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IXmlLineInfoProvider), new global::Microsoft.Maui.Controls.Xaml.Internals.XmlLineInfoProvider(new global::Microsoft.Maui.Controls.Xaml.XmlLineInfo(129, 13)));
+            label.SetValue(global::Microsoft.Maui.Controls.VisualElement.BackgroundProperty, backgroundResource.ProvideValue(backgroundServiceProvider));
             label.SetValue(global::Microsoft.Maui.Controls.View.MarginProperty, new global::Microsoft.Maui.Thickness(0.0));
-            tapgesturerecognizer_.SetValue(global::Microsoft.Maui.Controls.TapGestureRecognizer.NumberOfTapsRequiredProperty, 1);
-            relativesourceextension_.AncestorType = type_;
-            relativesourceextension_.AncestorLevel = 1;
-            global::Microsoft.Maui.Controls.RelativeBindingSource relativebindingsource = ((global::Microsoft.Maui.Controls.Xaml.IMarkupExtension<global::Microsoft.Maui.Controls.RelativeBindingSource>)relativesourceextension_).ProvideValue(null);
-            bindingextension.Source = relativebindingsource;
-            bindingextension.Path = "BindingContext.ExportItemCommand";
-                 global::Microsoft.Maui.Controls.Xaml.BindingExtension bindingextension_ = bindingextension;
-            global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider service_1 = new global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider();
-            global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider xamlServiceProvider_1 = service_1;
-            global::System.Type type__1 = typeof(global::Microsoft.Maui.Controls.Xaml.IXamlTypeResolver);
-            global::Microsoft.Maui.Controls.Xaml.Internals.XmlNamespaceResolver xmlnamespaceresolver = new global::Microsoft.Maui.Controls.Xaml.Internals.XmlNamespaceResolver();
-            xmlnamespaceresolver.Add("", "http://schemas.microsoft.com/dotnet/2021/maui");
-            xmlnamespaceresolver.Add("x", "http://schemas.microsoft.com/winfx/2009/xaml");
-            xmlnamespaceresolver.Add("eventLogger", "clr-namespace:TelmeNia.Shared.Core.EventLogger;assembly=SharedNetCoreLibrary");
-            xmlnamespaceresolver.Add("documentation", "clr-namespace:TelmeNia.Shared.Core.Documentation;assembly=SharedNetCoreLibrary");
-            xmlnamespaceresolver.Add("language", "clr-namespace:TelmeNia.Shared.Core.Localization;assembly=SharedNetCoreLibrary");
-            xmlnamespaceresolver.Add("converters", "clr-namespace:TelmeNia.Shared.Core.Converters;assembly=SharedMauiCoreLibrary");
-            xmlnamespaceresolver.Add("icons", "clr-namespace:TelmeNia.Shared.FontIcons;assembly=SharedMauiXamlStylesLibrary");
-            xmlnamespaceresolver.Add("controls", "clr-namespace:TelmeNia.Shared.Syncfusion.Controls");
-            xmlnamespaceresolver.Add("iconsSyncfusion", "clr-namespace:TelmeNia.Shared.Syncfusion.FontIcons");
-            xmlnamespaceresolver.Add("listView", "clr-namespace:Syncfusion.Maui.ListView;assembly=Syncfusion.Maui.ListView");
-            xamlServiceProvider_1.Add(type__1, new global::Microsoft.Maui.Controls.Xaml.Internals.XamlTypeResolver(xmlnamespaceresolver, typeof(global::TelmeNia.Shared.Syncfusion.Themes.ItemTemplates.ListViewSwipeTemplates.ExportTemplateLoader).Assembly));
-            global::Microsoft.Maui.Controls.BindingBase bindingBase = ((global::Microsoft.Maui.Controls.Xaml.IMarkupExtension<global::Microsoft.Maui.Controls.BindingBase>)bindingextension_).ProvideValue(service_1);
-            tapgesturerecognizer_.SetBinding(global::Microsoft.Maui.Controls.TapGestureRecognizer.CommandProperty, bindingBase);
-            bindingextension__.Path = ".";
-            global::Microsoft.Maui.Controls.Xaml.BindingExtension bindingextension__1 = bindingextension__;
-            global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider service__1 = new global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider();
-            global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider xamlServiceProvider__1 = service__1;
-            global::System.Type type___1 = typeof(global::Microsoft.Maui.Controls.Xaml.IXamlTypeResolver);
-            global::Microsoft.Maui.Controls.Xaml.Internals.XmlNamespaceResolver xmlnamespaceresolver_ = new global::Microsoft.Maui.Controls.Xaml.Internals.XmlNamespaceResolver();
-            xmlnamespaceresolver_.Add("", "http://schemas.microsoft.com/dotnet/2021/maui");
-            xmlnamespaceresolver_.Add("x", "http://schemas.microsoft.com/winfx/2009/xaml");
-            xmlnamespaceresolver_.Add("eventLogger", "clr-namespace:TelmeNia.Shared.Core.EventLogger;assembly=SharedNetCoreLibrary");
-            xmlnamespaceresolver_.Add("documentation", "clr-namespace:TelmeNia.Shared.Core.Documentation;assembly=SharedNetCoreLibrary");
-            xmlnamespaceresolver_.Add("language", "clr-namespace:TelmeNia.Shared.Core.Localization;assembly=SharedNetCoreLibrary");
-            xmlnamespaceresolver_.Add("converters", "clr-namespace:TelmeNia.Shared.Core.Converters;assembly=SharedMauiCoreLibrary");
-            xmlnamespaceresolver_.Add("icons", "clr-namespace:TelmeNia.Shared.FontIcons;assembly=SharedMauiXamlStylesLibrary");
-            xmlnamespaceresolver_.Add("controls", "clr-namespace:TelmeNia.Shared.Syncfusion.Controls");
-            xmlnamespaceresolver_.Add("iconsSyncfusion", "clr-namespace:TelmeNia.Shared.Syncfusion.FontIcons");
-            xmlnamespaceresolver_.Add("listView", "clr-namespace:Syncfusion.Maui.ListView;assembly=Syncfusion.Maui.ListView");
-            xamlServiceProvider__1.Add(type___1, new global::Microsoft.Maui.Controls.Xaml.Internals.XamlTypeResolver(xmlnamespaceresolver_, typeof(global::TelmeNia.Shared.Syncfusion.Themes.ItemTemplates.ListViewSwipeTemplates.ExportTemplateLoader).Assembly));
-            global::Microsoft.Maui.Controls.BindingBase bindingBase_ = ((global::Microsoft.Maui.Controls.Xaml.IMarkupExtension<global::Microsoft.Maui.Controls.BindingBase>)bindingextension__1).ProvideValue(service__1);
-            tapgesturerecognizer_.SetBinding(global::Microsoft.Maui.Controls.TapGestureRecognizer.CommandParameterProperty, bindingBase_);
-            label.GestureRecognizers.Add(tapgesturerecognizer_);
+            tapGesture.SetValue(global::Microsoft.Maui.Controls.TapGestureRecognizer.NumberOfTapsRequiredProperty, 1);
+            relativeSource.AncestorType = typeof(global::Syncfusion.Maui.ListView.SfListView);
+            relativeSource.AncestorLevel = 1;
+            global::Microsoft.Maui.Controls.RelativeBindingSource listViewSource = ((global::Microsoft.Maui.Controls.Xaml.IMarkupExtension<global::Microsoft.Maui.Controls.RelativeBindingSource>)relativeSource).ProvideValue(null);
+            commandBinding.Source = listViewSource;
+            commandBinding.Path = "BindingContext.ExportItemCommand";
+            global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider commandServiceProvider = new global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider();
+            global::Microsoft.Maui.Controls.Xaml.Internals.XmlNamespaceResolver commandNamespaceResolver = new global::Microsoft.Maui.Controls.Xaml.Internals.XmlNamespaceResolver();
+            commandNamespaceResolver.Add("", "http://schemas.microsoft.com/dotnet/2021/maui");
+            commandNamespaceResolver.Add("x", "http://schemas.microsoft.com/winfx/2009/xaml");
+            commandNamespaceResolver.Add("eventLogger", "clr-namespace:TelmeNia.Shared.Core.EventLogger;assembly=SharedNetCoreLibrary");
+            commandNamespaceResolver.Add("documentation", "clr-namespace:TelmeNia.Shared.Core.Documentation;assembly=SharedNetCoreLibrary");
+            commandNamespaceResolver.Add("language", "clr-namespace:TelmeNia.Shared.Core.Localization;assembly=SharedNetCoreLibrary");
+            commandNamespaceResolver.Add("converters", "clr-namespace:TelmeNia.Shared.Core.Converters;assembly=SharedMauiCoreLibrary");
+            commandNamespaceResolver.Add("icons", "clr-namespace:TelmeNia.Shared.FontIcons;assembly=SharedMauiXamlStylesLibrary");
+            commandNamespaceResolver.Add("controls", "clr-namespace:TelmeNia.Shared.Syncfusion.Controls");
+            commandNamespaceResolver.Add("iconsSyncfusion", "clr-namespace:TelmeNia.Shared.Syncfusion.FontIcons");
+            commandNamespaceResolver.Add("listView", "clr-namespace:Syncfusion.Maui.ListView;assembly=Syncfusion.Maui.ListView");
+            commandServiceProvider.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IXamlTypeResolver), new global::Microsoft.Maui.Controls.Xaml.Internals.XamlTypeResolver(commandNamespaceResolver, typeof(global::TelmeNia.Shared.Syncfusion.Themes.ItemTemplates.ListViewSwipeTemplates.ExportTemplateLoader).Assembly));
+            tapGesture.SetBinding(global::Microsoft.Maui.Controls.TapGestureRecognizer.CommandProperty, ((global::Microsoft.Maui.Controls.Xaml.IMarkupExtension<global::Microsoft.Maui.Controls.BindingBase>)commandBinding).ProvideValue(commandServiceProvider));
+            commandParameterBinding.Path = ".";
+            global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider commandParameterServiceProvider = new global::Microsoft.Maui.Controls.Xaml.Internals.XamlServiceProvider();
+            global::Microsoft.Maui.Controls.Xaml.Internals.XmlNamespaceResolver commandParameterNamespaceResolver = new global::Microsoft.Maui.Controls.Xaml.Internals.XmlNamespaceResolver();
+            commandParameterNamespaceResolver.Add("", "http://schemas.microsoft.com/dotnet/2021/maui");
+            commandParameterNamespaceResolver.Add("x", "http://schemas.microsoft.com/winfx/2009/xaml");
+            commandParameterNamespaceResolver.Add("eventLogger", "clr-namespace:TelmeNia.Shared.Core.EventLogger;assembly=SharedNetCoreLibrary");
+            commandParameterNamespaceResolver.Add("documentation", "clr-namespace:TelmeNia.Shared.Core.Documentation;assembly=SharedNetCoreLibrary");
+            commandParameterNamespaceResolver.Add("language", "clr-namespace:TelmeNia.Shared.Core.Localization;assembly=SharedNetCoreLibrary");
+            commandParameterNamespaceResolver.Add("converters", "clr-namespace:TelmeNia.Shared.Core.Converters;assembly=SharedMauiCoreLibrary");
+            commandParameterNamespaceResolver.Add("icons", "clr-namespace:TelmeNia.Shared.FontIcons;assembly=SharedMauiXamlStylesLibrary");
+            commandParameterNamespaceResolver.Add("controls", "clr-namespace:TelmeNia.Shared.Syncfusion.Controls");
+            commandParameterNamespaceResolver.Add("iconsSyncfusion", "clr-namespace:TelmeNia.Shared.Syncfusion.FontIcons");
+            commandParameterNamespaceResolver.Add("listView", "clr-namespace:Syncfusion.Maui.ListView;assembly=Syncfusion.Maui.ListView");
+            commandParameterServiceProvider.Add(typeof(global::Microsoft.Maui.Controls.Xaml.IXamlTypeResolver), new global::Microsoft.Maui.Controls.Xaml.Internals.XamlTypeResolver(commandParameterNamespaceResolver, typeof(global::TelmeNia.Shared.Syncfusion.Themes.ItemTemplates.ListViewSwipeTemplates.ExportTemplateLoader).Assembly));
+            tapGesture.SetBinding(global::Microsoft.Maui.Controls.TapGestureRecognizer.CommandParameterProperty, ((global::Microsoft.Maui.Controls.Xaml.IMarkupExtension<global::Microsoft.Maui.Controls.BindingBase>)commandParameterBinding).ProvideValue(commandParameterServiceProvider));
+            label.GestureRecognizers.Add(tapGesture);
             return label;
         }
     }
