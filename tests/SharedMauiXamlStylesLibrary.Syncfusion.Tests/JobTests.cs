@@ -19,7 +19,7 @@ using TelmeNia.Shared.Syncfusion.FontIcons;
 
 namespace TelmeNia.Shared.Syncfusion.Tests;
 
-/// <summary>One test per job of the library (DESIGN.md §1), through its own classes as an app uses them.</summary>
+/// <summary>One test per job of the library, through its own classes as an app uses them.</summary>
 public class JobTests
 {
 	static readonly string[] SwipeKeys =
@@ -45,7 +45,7 @@ public class JobTests
 			.Where(t => typeof(View).IsAssignableFrom(t) && !t.IsAbstract);
 
 	[Fact]
-	public void J1_DefaultTheme_brings_every_control_style_template_and_converter_and_MinimalisticTheme_its_fonts()
+	public void DefaultTheme_brings_every_control_style_template_and_converter_and_MinimalisticTheme_its_fonts()
 	{
 		var theme = TestApp.Start(() => new DefaultTheme());
 		var everyStyledType = ControlDictionaries().Select(TestApp.Source).SelectMany(d => StyledTypes(d, ViewTypes())).Distinct().ToList();
@@ -63,7 +63,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void J2_every_control_dictionary_loads_alone_and_a_parented_control_gets_its_implicit_style()
+	public void Every_control_dictionary_loads_alone_and_a_parented_control_gets_its_implicit_style()
 	{
 		foreach (string path in ControlDictionaries())
 		{
@@ -89,7 +89,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void J2_SfButton_takes_the_primary_colour_in_its_normal_state_and_the_grays_when_disabled()
+	public void SfButton_takes_the_primary_colour_in_its_normal_state_and_the_grays_when_disabled()
 	{
 		TestApp.Start(() => new DefaultTheme());
 		var button = TestApp.Parented(new SfButton());
@@ -106,7 +106,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void J2_a_keyed_style_applies_its_BasedOn_chain()
+	public void A_keyed_style_applies_its_BasedOn_chain()
 	{
 		TestApp.Start(() => new DefaultTheme());
 		var entry = TestApp.Parented(new SfNumericEntry { Style = (Style)Application.Current.Resources["Style.Syncfusion.SfNumericEntry.Transparent.Currency"] });
@@ -118,7 +118,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void J2_SfListView_trigger_greys_the_background_while_disabled()
+	public void SfListView_trigger_greys_the_background_while_disabled()
 	{
 		TestApp.Start(() => new DefaultTheme());
 		var list = TestApp.Parented(new SfListView());
@@ -132,7 +132,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void J2_SfCircularProgressBar_content_label_shows_the_progress_in_percent()
+	public void SfCircularProgressBar_content_label_shows_the_progress_in_percent()
 	{
 		TestApp.Start(() => new DefaultTheme());
 		var bar = TestApp.Parented(new SfCircularProgressBar());
@@ -143,7 +143,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void J3_chart_axis_styles_carry_the_theme_colours_the_font_and_the_tick_size()
+	public void Chart_axis_styles_carry_the_theme_colours_the_font_and_the_tick_size()
 	{
 		var chart = TestApp.Start(() => new SfCartesianChart());
 		var label = new ChartAxisLabelStyle { Style = (Style)chart["Style.Syncfusion.ChartAxisLabelStyle.Default"] };
@@ -159,7 +159,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void J4_item_templates_show_the_item_and_the_group_arrow_follows_IsExpand()
+	public void Item_templates_show_the_item_and_the_group_arrow_follows_IsExpand()
 	{
 		var theme = TestApp.Start(() => new DefaultTheme());
 		var contact = new Contact { Name = "Ada Lovelace", FirstName = "Ada", LastName = "Lovelace" };
@@ -205,7 +205,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void J5_each_swipe_action_runs_its_command_of_the_enclosing_list_with_the_item()
+	public void Each_swipe_action_runs_its_command_of_the_enclosing_list_with_the_item()
 	{
 		var theme = TestApp.Start(() => new DefaultTheme());
 		var colours = new Dictionary<string, Brush>();
@@ -235,7 +235,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void J6_converters_convert_real_input_and_ignore_wrong_input()
+	public void Converters_convert_real_input_and_ignore_wrong_input()
 	{
 		var theme = new SharedConverters();
 		var badge = (IValueConverter)theme["BooleanToBadgeIconConverter"];
@@ -254,7 +254,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void J7_the_library_controls_are_the_list_and_combo_box_and_get_their_own_styles()
+	public void The_library_controls_are_the_list_and_combo_box_and_get_their_own_styles()
 	{
 		var theme = TestApp.Start(() => new DefaultTheme());
 		var list = TestApp.Parented(new EnhancedListView());
@@ -268,7 +268,7 @@ public class JobTests
 	}
 
 	[Fact]
-	public void J8_icon_glyphs_are_distinct_and_FontIcons_is_UIFontIcons()
+	public void Icon_glyphs_are_distinct_and_FontIcons_is_UIFontIcons()
 	{
 		string[] glyphs = typeof(SyncfusionIcons).GetFields().Select(f => (string)f.GetValue(null)).ToArray();
 

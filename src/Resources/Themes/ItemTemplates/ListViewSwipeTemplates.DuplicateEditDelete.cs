@@ -99,7 +99,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
                             return dictionaryValue;
                     }
                 }
-                if (root is ResourceDictionary rootDictionary && rootDictionary.TryGetValue(key, out object rootValue))
+                if (root != null && root.TryGetValue(key, out object rootValue))
                     return rootValue;
                 if (Application.Current?.Resources != null && Application.Current.Resources.TryGetValue(key, out object appValue))
                     return appValue;

@@ -59,12 +59,11 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
                     new()
                     {
                         Width = GridLength.Star
-                    }
-                    , new()
+                    },
+                    new()
                     {
                         Width = GridLength.Star
-                    }
-                    ,
+                    },
                 };
 
                 var exportLabel = new Label();
@@ -159,7 +158,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
                 namespaces.Add("listView", "clr-namespace:Syncfusion.Maui.ListView;assembly=Syncfusion.Maui.ListView");
 
                 var services = new XamlServiceProvider();
-                services.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(namespaces, typeof(ListViewSwipeTemplates.EditExportTemplateLoader).Assembly));
+                services.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(namespaces, typeof(EditExportTemplateLoader).Assembly));
                 return services;
             }
         }

@@ -106,7 +106,7 @@ namespace TelmeNia.Shared.Syncfusion.Themes.ItemTemplates
                     if (parent is VisualElement element && element.Resources.TryGetValue(key, out object elementValue))
                         return elementValue;
                 }
-                if (root is ResourceDictionary rootDictionary && rootDictionary.TryGetValue(key, out object rootValue))
+                if (root != null && root.TryGetValue(key, out object rootValue))
                     return rootValue;
                 if (Application.Current?.Resources is ResourceDictionary appResources && appResources.TryGetValue(key, out object appValue))
                     return appValue;

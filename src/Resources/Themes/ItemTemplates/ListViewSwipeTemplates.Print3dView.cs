@@ -99,7 +99,7 @@ public partial class ListViewSwipeTemplates
 
         private object FindResource(string key)
         {
-            if (root is ResourceDictionary dictionary && dictionary.TryGetValue(key, out var value))
+            if (root != null && root.TryGetValue(key, out object value))
                 return value;
             if (Application.Current?.Resources is ResourceDictionary appResources && appResources.TryGetValue(key, out value))
                 return value;
